@@ -6,6 +6,47 @@ namespace Scratch_Pad
 {
 	public partial class ScratchPadForm : System.Windows.Forms.Form
 	{
+		private string titleStr = "Scratch Pad";
+		private string sessionString = "Session ";
+		// One slot a session: A to Z are 0 to 25, a to z are 26 to 51.
+		private bool[] textboxChanged = new bool[52];
+		private bool[] chk = new bool[52];
+
+		[DllImport("user32.dll")]
+		private static extern int GetWindowThreadProcessId(IntPtr hWnd, nint lpdwProcessId);
+		[DllImport("user32.dll")]
+		private static extern IntPtr GetForegroundWindow();
+		[DllImport("user32.dll")]
+		private static extern bool AttachThreadInput(int idAttach, int idAttachTo, int fAttach);
+		[DllImport("user32.dll")]
+		private static extern bool ShowWindow(IntPtr hWnd, int nCmdShow);
+		[DllImport("user32.dll")]
+		private static extern bool SetForegroundWindow(IntPtr hWnd);
+		[DllImport("user32.dll")]
+		private static extern nint SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
+		[DllImport("kernel32.dll")]
+		private static extern IntPtr OpenEvent(uint dwDesiredAccess, bool bInheritHandle, string lpName);
+		[DllImport("kernel32.dll")]
+		private static extern bool SetEvent(IntPtr hEvent);
+		[DllImport("kernel32.dll")]
+		private static extern bool CloseHandle(IntPtr hObject);
+		// The terminal session program's library: its message catalog and the user's directory.
+		[DllImport("pcs.dll")]
+		private static extern void pcsLoadMessage(int id, IntPtr buffer, int length);
+		[DllImport("pcs.dll")]
+		private static extern void GetDirectoryPath(uint length, bool noPath, IntPtr buffer, int bufferLength);
+
+		public ScratchPadForm() {
+			InitializeComponent();
+			// The session program finds this window by its title.
+			Text = titleStr;
+		}
+
+		[STAThread]
+		static void Main() {
+			Application.Run(new ScratchPadForm());
+		}
+
 		/// <summary>
 		/// Brings the form forward, then opens the note tab picked by hValue and appends the
 		/// clipboard text to it. Values 0 to 25 map to SessionA to SessionZ, and 26 to 51 map to
@@ -618,5 +659,14 @@ namespace Scratch_Pad
 				CloseHandle(semaphore);
 			}
 		}
+	}
+
+	// The order the buttons call clearOrSave in: Close, Clear, Save, ShowTerminal.
+	enum SPCode { clear = 1, ljustclear, save, send }
+
+	// The session numbers: A to Z are 0 to 25, a to z are 26 to 51.
+	enum BC {
+		BSMAINA, BSMAINB, BSMAINC, BSMAIND, BSMAINE, BSMAINF, BSMAING, BSMAINH, BSMAINI, BSMAINJ, BSMAINK, BSMAINL, BSMAINM, BSMAINN, BSMAINO, BSMAINP, BSMAINQ, BSMAINR, BSMAINS, BSMAINT, BSMAINU, BSMAINV, BSMAINW, BSMAINX, BSMAINY, BSMAINZ,
+		BSMAINa, BSMAINb, BSMAINc, BSMAINd, BSMAINe, BSMAINf, BSMAINg, BSMAINh, BSMAINi, BSMAINj, BSMAINk, BSMAINl, BSMAINm, BSMAINn, BSMAINo, BSMAINp, BSMAINq, BSMAINr, BSMAINs, BSMAINt, BSMAINu, BSMAINv, BSMAINw, BSMAINx, BSMAINy, BSMAINz
 	}
 }
