@@ -1,23 +1,76 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Scratch_Pad;
 using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class FormTests
 {
+	static readonly string[] AllSessions = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz".Select(c => c.ToString()).ToArray();
+
+	static string TempFile() {
+		string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		Directory.CreateDirectory(dir);
+		return Path.Combine(dir, "notes.txt");
+	}
+
 	[Fact]
 	public void StartShowsTitleTabsAndButtons() {
-		UiThread.Run(() => {
-			using (ScratchPadForm form = new ScratchPadForm()) {
-				form.Show();
-				Assert.Equal("Scratch Pad", form.Text);
-				TabControl tabs = (TabControl)form.Controls.Find("TabControlScratchPad", false)[0];
-				string[] titles = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz".Select(c => "Session " + c).ToArray();
-				Assert.Equal(titles, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
-				Assert.Equal(new[] { "Save", "Clear", "Close", "ShowTerminal" },
-					new[] { "buttonSave", "buttonClear", "buttonClose", "buttonShowSession" }.Select(n => form.Controls.Find(n, false)[0].Text));
+		Pad.Run(pad => {
+			Assert.Equal("Scratch Pad", pad.Form.Text);
+			Assert.Equal(AllSessions.Select(s => "Session " + s), pad.TabTitles);
+			Assert.Equal(new[] { "Save", "Clear", "Close", "ShowTerminal" },
+				new[] { "buttonSave", "buttonClear", "buttonClose", "buttonShowSession" }.Select(n => pad.Find<Button>(n).Text));
+		});
+	}
+
+	[Fact]
+	public void SaveWritesTheTabToTheChosenFile() {
+		string path = TempFile();
+		Pad.Run(pad => {
+			pad.Type("B", "first line\r\nsecond");
+			string shownName = null, firstFilter = null;
+			using (Dialogs dialogs = new Dialogs(pad.Form, Dialogs.SaveAs(path, d => {
+				shownName = Dialogs.FileName(d).Text;
+				firstFilter = d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDownList).Text;
+			}))) {
+				pad.Click("buttonSave");
+				Assert.Equal(new[] { "Save As" }, dialogs.Titles);
 			}
+			Assert.Equal("Session B", shownName);
+			Assert.Equal("Text files (*.txt)", firstFilter);
+			Assert.Equal("first line\r\nsecond" + Environment.NewLine, File.ReadAllText(path));
+			Assert.Contains("Session B", pad.TabTitles);
+		});
+	}
+
+	[Fact]
+	public void SaveCancelledWritesNothing() {
+		string path = TempFile();
+		Pad.Run(pad => {
+			pad.Type("B", "notes");
+			using (new Dialogs(pad.Form, d => { Dialogs.FileName(d).Text = path; Dialogs.Press("Cancel")(d); }))
+				pad.Click("buttonSave");
+			Assert.False(File.Exists(path));
+			Assert.Equal("notes", pad.Box("B").Text);
+			Assert.Contains("Session B", pad.TabTitles);
+		});
+	}
+
+	[Fact]
+	public void ClearEmptiesOnlyTheSelectedTab() {
+		Pad.Run(pad => {
+			pad.Type("A", "kept");
+			pad.Type("B", "gone");
+			using (Dialogs dialogs = new Dialogs(pad.Form)) {
+				pad.Click("buttonClear");
+				Assert.Empty(dialogs.Titles);
+			}
+			Assert.Equal("", pad.Box("B").Text);
+			Assert.Equal("kept", pad.Box("A").Text);
+			Assert.Equal(52, pad.Tabs.TabCount);
 		});
 	}
 }
