@@ -40,6 +40,18 @@ namespace Scratch_Pad
 			InitializeComponent();
 			// The session program finds this window by its title.
 			Text = titleStr;
+			foreach (TabPage page in TabControlScratchPad.TabPages) {
+				page.Controls[0].TextChanged += textBoxSessionTextChanged;
+			}
+		}
+
+		// Marks a session's notes changed, except while its close question is open (chk). The slot
+		// is the tab page's TabIndex.
+		private void textBoxSessionTextChanged(object sender, EventArgs e) {
+			int n = ((Control)sender).Parent.TabIndex;
+			if (!chk[n]) {
+				textboxChanged[n] = true;
+			}
 		}
 
 		[STAThread]

@@ -73,4 +73,63 @@ public class FormTests
 			Assert.Equal(52, pad.Tabs.TabCount);
 		});
 	}
+
+	[Fact]
+	public void CloseAsksToSaveChangedNotesAndYesSavesAndCloses() {
+		string path = TempFile();
+		Pad.Run(pad => {
+			pad.Type("B", "changed");
+			using (Dialogs dialogs = new Dialogs(pad.Form, Dialogs.Press("Yes"), Dialogs.SaveAs(path))) {
+				pad.Click("buttonClose");
+				Assert.Equal(new[] { "Scratch Pad - Session B", "Save As" }, dialogs.Titles);
+			}
+			Assert.Equal("changed" + Environment.NewLine, File.ReadAllText(path));
+			Assert.DoesNotContain("Session B", pad.TabTitles);
+		});
+	}
+
+	[Fact]
+	public void CloseAsksNothingForEmptyOrSavedNotes() {
+		string path = TempFile();
+		Pad.Run(pad => {
+			pad.Type("C", "saved");
+			using (Dialogs dialogs = new Dialogs(pad.Form, Dialogs.SaveAs(path))) {
+				pad.Click("buttonSave");
+				pad.Click("buttonClose");
+				pad.Tabs.SelectedTab = pad.Page("B");
+				pad.Click("buttonClose");
+				Assert.Equal(new[] { "Save As" }, dialogs.Titles);
+			}
+			Assert.DoesNotContain("Session C", pad.TabTitles);
+			Assert.DoesNotContain("Session B", pad.TabTitles);
+		});
+	}
+
+	[Fact]
+	public void CloseAnsweredNoDropsTheNotes() {
+		Pad.Run(pad => {
+			pad.Type("B", "dropped");
+			using (Dialogs dialogs = new Dialogs(pad.Form, Dialogs.Press("No"))) {
+				pad.Click("buttonClose");
+				Assert.Single(dialogs.Titles);
+			}
+			Assert.DoesNotContain("Session B", pad.TabTitles);
+			Assert.Equal("", pad.Box("B").Text);
+		});
+	}
+
+	[Fact]
+	public void CloseAnsweredCancelOrSaveCancelledKeepsTheTab() {
+		Pad.Run(pad => {
+			pad.Type("B", "kept");
+			using (Dialogs dialogs = new Dialogs(pad.Form, Dialogs.Press("Cancel"), Dialogs.Press("Yes"), Dialogs.Press("Cancel"))) {
+				pad.Click("buttonClose");
+				Assert.Equal(new[] { "Scratch Pad - Session B" }, dialogs.Titles);
+				pad.Click("buttonClose");
+				Assert.Equal(new[] { "Scratch Pad - Session B", "Scratch Pad - Session B", "Save As" }, dialogs.Titles);
+			}
+			Assert.Equal("kept", pad.Box("B").Text);
+			Assert.Same(pad.Page("B"), pad.Tabs.SelectedTab);
+		});
+	}
 }

@@ -10,6 +10,12 @@ using Scratch_Pad;
 class Pad
 {
 	public readonly ScratchPadForm Form = new ScratchPadForm();
+	// Every session's page, kept so that a closed tab can still be looked at.
+	readonly Dictionary<string, TabPage> pages;
+
+	Pad() {
+		pages = Tabs.TabPages.Cast<TabPage>().ToDictionary(p => p.Name);
+	}
 
 	public static void Run(Action<Pad> steps) {
 		Exception failure = null;
@@ -28,8 +34,8 @@ class Pad
 
 	public T Find<T>(string name) where T : Control => (T)Form.Controls.Find(name, true)[0];
 	public TabControl Tabs => Find<TabControl>("TabControlScratchPad");
-	public TextBox Box(string session) => Find<TextBox>("textBox" + PageName(session));
-	public TabPage Page(string session) => Find<TabPage>(PageName(session));
+	public TabPage Page(string session) => pages["Session" + session + (char.IsLower(session[0]) ? "1" : "")];
+	public TextBox Box(string session) => (TextBox)Page(session).Controls[0];
 	public void Click(string button) => Find<Button>(button).PerformClick();
 	public string[] TabTitles => Tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
 
@@ -38,8 +44,6 @@ class Pad
 		Tabs.SelectedTab = Page(session);
 		Box(session).Text += notes;
 	}
-
-	static string PageName(string session) => "Session" + session + (char.IsLower(session[0]) ? "1" : "");
 }
 
 // Answers the dialogs that open while it lives, in order, from a Forms timer that ticks inside
