@@ -59,6 +59,15 @@ namespace Scratch_Pad
 			Application.Run(new ScratchPadForm());
 		}
 
+		// The session program asks for a session's tab with message 1073 (WM_USER + 49), the
+		// session's number in wParam.
+		protected override void WndProc(ref Message m) {
+			if (m.Msg == 1073) {
+				tabFunction((uint)m.WParam);
+			}
+			base.WndProc(ref m);
+		}
+
 		/// <summary>
 		/// Brings the form forward, then opens the note tab picked by hValue and appends the
 		/// clipboard text to it. Values 0 to 25 map to SessionA to SessionZ, and 26 to 51 map to

@@ -132,4 +132,40 @@ public class FormTests
 			Assert.Same(pad.Page("B"), pad.Tabs.SelectedTab);
 		});
 	}
+
+	[Fact]
+	public void SessionTextIsAppendedToItsTab() {
+		Pad.Run(pad => {
+			pad.Receive(1, "first");
+			pad.Receive(1, "second");
+			Assert.Same(pad.Page("B"), pad.Tabs.SelectedTab);
+			pad.Receive(27, "third");
+			Assert.Equal("firstsecond", pad.Box("B").Text);
+			Assert.Equal("third", pad.Box("b").Text);
+			Assert.Same(pad.Page("b"), pad.Tabs.SelectedTab);
+			Assert.Equal(5, pad.Box("b").SelectionStart);
+		});
+	}
+
+	[Fact]
+	public void SessionTextReopensAClosedTabAtTheEnd() {
+		Pad.Run(pad => {
+			pad.Tabs.SelectedTab = pad.Page("B");
+			pad.Click("buttonClose");
+			pad.Receive(1, "again");
+			Assert.Equal(52, pad.Tabs.TabCount);
+			Assert.Same(pad.Page("B"), pad.Tabs.TabPages[51]);
+			Assert.Equal("again", pad.Box("B").Text);
+		});
+	}
+
+	[Fact]
+	public void SessionNumberOutsideTheTabsChangesNoTab() {
+		Pad.Run(pad => {
+			pad.Tabs.SelectedTab = pad.Page("C");
+			pad.Receive(52, "lost");
+			Assert.Same(pad.Page("C"), pad.Tabs.SelectedTab);
+			Assert.All(AllSessions, s => Assert.Equal("", pad.Box(s).Text));
+		});
+	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -38,6 +39,14 @@ class Pad
 	public TextBox Box(string session) => (TextBox)Page(session).Controls[0];
 	public void Click(string button) => Find<Button>(button).PerformClick();
 	public string[] TabTitles => Tabs.TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+
+	// What the session program does: the text on the clipboard, then message 1073 to the form's
+	// WndProc with the session's number.
+	public void Receive(int number, string text) {
+		Clipboard.SetText(text);
+		Message m = Message.Create(Form.Handle, 1073, (IntPtr)number, IntPtr.Zero);
+		typeof(Form).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { m });
+	}
 
 	// Selects the session's tab and types notes into it.
 	public void Type(string session, string notes) {
