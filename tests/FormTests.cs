@@ -168,4 +168,47 @@ public class FormTests
 			Assert.All(AllSessions, s => Assert.Equal("", pad.Box(s).Text));
 		});
 	}
+
+	[Fact]
+	public void ShowTerminalAsksPcswsToShowTheSession() {
+		Pcsws pcsws = new Pcsws("B");
+		try {
+			Pad.Run(pad => {
+				pad.Tabs.SelectedTab = pad.Page("B");
+				using (Dialogs dialogs = new Dialogs(pad.Form)) {
+					pad.Click("buttonShowSession");
+					Assert.Empty(dialogs.Titles);
+				}
+			});
+		} finally {
+			Assert.Equal("pcsws: session B shown\n", pcsws.Stop());
+		}
+	}
+
+	[Fact]
+	public void ShowTerminalForASessionPcswsDoesNotRunShowsTheError() {
+		Pcsws pcsws = new Pcsws("B");
+		try {
+			Pad.Run(pad => {
+				pad.Tabs.SelectedTab = pad.Page("C");
+				using (Dialogs dialogs = new Dialogs(pad.Form, Dialogs.Press("OK"))) {
+					pad.Click("buttonShowSession");
+					Assert.Equal(new[] { "Scratch Pad" }, dialogs.Titles);
+				}
+			});
+		} finally {
+			Assert.Equal("", pcsws.Stop());
+		}
+	}
+
+	[Fact]
+	public void ShowTerminalWithoutPcswsShowsTheError() {
+		Pad.Run(pad => {
+			pad.Tabs.SelectedTab = pad.Page("B");
+			using (Dialogs dialogs = new Dialogs(pad.Form, Dialogs.Press("OK"))) {
+				pad.Click("buttonShowSession");
+				Assert.Equal(new[] { "Scratch Pad" }, dialogs.Titles);
+			}
+		});
+	}
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -91,4 +92,25 @@ class Dialogs : IDisposable
 		FileName(dialog).Text = path;
 		Press("Save")(dialog);
 	};
+}
+
+// The pcsws stand-in from stubs/, found on PATH, running the given sessions until it is stopped.
+class Pcsws
+{
+	readonly Process process;
+
+	public Pcsws(string sessions) {
+		process = Process.Start(new ProcessStartInfo("pcsws", sessions) {
+			UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+		// Its first line says that it runs and answers messages.
+		process.StandardOutput.ReadLine();
+	}
+
+	// Ends its input, which stops it, and gives what it printed after its first line.
+	public string Stop() {
+		process.StandardInput.Close();
+		string output = process.StandardOutput.ReadToEnd();
+		process.WaitForExit();
+		return output;
+	}
 }
