@@ -24,11 +24,13 @@ namespace Scratch_Pad
 		private static extern bool SetForegroundWindow(IntPtr hWnd);
 		[DllImport("user32.dll")]
 		private static extern nint SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
-		[DllImport("kernel32.dll")]
+		// kernel32 is named without ".dll": Mono maps "kernel32.dll" into the runtime itself, which
+		// has none of these.
+		[DllImport("kernel32")]
 		private static extern IntPtr OpenEvent(uint dwDesiredAccess, bool bInheritHandle, string lpName);
-		[DllImport("kernel32.dll")]
+		[DllImport("kernel32")]
 		private static extern bool SetEvent(IntPtr hEvent);
-		[DllImport("kernel32.dll")]
+		[DllImport("kernel32")]
 		private static extern bool CloseHandle(IntPtr hObject);
 		// The terminal session program's library: its message catalog and the user's directory.
 		[DllImport("pcs.dll")]

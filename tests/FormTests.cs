@@ -171,7 +171,8 @@ public class FormTests
 
 	[Fact]
 	public void ShowTerminalAsksPcswsToShowTheSession() {
-		Pcsws pcsws = new Pcsws("B");
+		StandIn pcsws = new StandIn("pcsws", "B");
+		string output;
 		try {
 			Pad.Run(pad => {
 				pad.Tabs.SelectedTab = pad.Page("B");
@@ -181,13 +182,15 @@ public class FormTests
 				}
 			});
 		} finally {
-			Assert.Equal("pcsws: session B shown\n", pcsws.Stop());
+			output = pcsws.Stop();
 		}
+		Assert.Equal("pcsws: session B shown\n", output);
 	}
 
 	[Fact]
 	public void ShowTerminalForASessionPcswsDoesNotRunShowsTheError() {
-		Pcsws pcsws = new Pcsws("B");
+		StandIn pcsws = new StandIn("pcsws", "B");
+		string output;
 		try {
 			Pad.Run(pad => {
 				pad.Tabs.SelectedTab = pad.Page("C");
@@ -197,8 +200,9 @@ public class FormTests
 				}
 			});
 		} finally {
-			Assert.Equal("", pcsws.Stop());
+			output = pcsws.Stop();
 		}
+		Assert.Equal("", output);
 	}
 
 	[Fact]
@@ -210,5 +214,48 @@ public class FormTests
 				Assert.Equal(new[] { "Scratch Pad" }, dialogs.Titles);
 			}
 		});
+	}
+
+	[Fact]
+	public void ClosingTheWindowWithTabsOpenAsksThenStopsPcste() {
+		StandIn pcste = new StandIn("pcste");
+		string output;
+		try {
+			Pad.Run(pad => {
+				using (Dialogs dialogs = new Dialogs(pad.Form, Dialogs.Press("No"), Dialogs.Press("Yes"))) {
+					pad.Form.Close();
+					Assert.False(pad.Form.IsDisposed);
+					Assert.False(pcste.Stops());
+					pad.Form.Close();
+					Assert.Equal(new[] { "Scratch Pad", "Scratch Pad" }, dialogs.Titles);
+				}
+				Assert.True(pad.Form.IsDisposed);
+				Assert.True(pcste.Stops());
+			});
+		} finally {
+			output = pcste.Stop();
+		}
+		Assert.Equal("pcste: KILL_PCSTE set, stopping\n", output);
+	}
+
+	[Fact]
+	public void ClosingTheLastTabClosesTheWindowAndStopsPcste() {
+		StandIn pcste = new StandIn("pcste");
+		string output;
+		try {
+			Pad.Run(pad => {
+				using (Dialogs dialogs = new Dialogs(pad.Form)) {
+					for (int i = 0; i < 52; i++) {
+						pad.Click("buttonClose");
+					}
+					Assert.Empty(dialogs.Titles);
+				}
+				Assert.True(pad.Form.IsDisposed);
+				Assert.True(pcste.Stops());
+			});
+		} finally {
+			output = pcste.Stop();
+		}
+		Assert.Equal("pcste: KILL_PCSTE set, stopping\n", output);
 	}
 }

@@ -94,23 +94,26 @@ class Dialogs : IDisposable
 	};
 }
 
-// The pcsws stand-in from stubs/, found on PATH, running the given sessions until it is stopped.
-class Pcsws
+// A stand-in program from stubs/, found on PATH, whose output the test reads.
+class StandIn
 {
 	readonly Process process;
 
-	public Pcsws(string sessions) {
-		process = Process.Start(new ProcessStartInfo("pcsws", sessions) {
+	public StandIn(string program, string arguments = "") {
+		process = Process.Start(new ProcessStartInfo(program, arguments) {
 			UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
-		// Its first line says that it runs and answers messages.
+		// Its first line says that it is ready.
 		process.StandardOutput.ReadLine();
 	}
 
-	// Ends its input, which stops it, and gives what it printed after its first line.
+	// Whether it stops by itself within a second.
+	public bool Stops() => process.WaitForExit(1000);
+
+	// Ends its input, which stops pcsws, waits for it (killing it after five seconds) and gives what
+	// it printed after its first line.
 	public string Stop() {
 		process.StandardInput.Close();
-		string output = process.StandardOutput.ReadToEnd();
-		process.WaitForExit();
-		return output;
+		if (!process.WaitForExit(5000)) process.Kill();
+		return process.StandardOutput.ReadToEnd();
 	}
 }
