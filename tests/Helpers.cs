@@ -60,14 +60,12 @@ class Pad
 // their modal loops. A dialog beyond the given answers is closed. Titles lists every dialog seen.
 class Dialogs : IDisposable
 {
-	readonly Form main;
 	readonly Queue<Action<Form>> answers;
 	readonly HashSet<Form> seen = new HashSet<Form>();
 	readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
 	public readonly List<string> Titles = new List<string>();
 
 	public Dialogs(Form main, params Action<Form>[] answers) {
-		this.main = main;
 		this.answers = new Queue<Action<Form>>(answers);
 		timer.Tick += (sender, e) => {
 			Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != main && f.Visible && !seen.Contains(f));
