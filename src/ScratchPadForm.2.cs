@@ -44,6 +44,8 @@ namespace Scratch_Pad {
 			// Shown when no pcsws window accepts the send request.
 			pcsLoadMessage(21197, passDir, 1024);
 			string strMessage = Marshal.PtrToStringAnsi(passDir);
+			// Every string is copied out, so the buffer is freed before any branch can return.
+			Marshal.FreeHGlobal(passDir);
 
 			// Exactly one branch runs, picked by the selected tab. With no tab selected,
 			// SelectedTab is null and nothing matches, so the call only loads the strings. Each

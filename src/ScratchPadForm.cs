@@ -92,16 +92,18 @@ namespace Scratch_Pad
 			if (ForegroundThreadProcessId != CurrentThreadId) {
 				// Attaching the foreground window's thread input to this form's thread lets the
 				// two share input state, so the show and the SetForegroundWindow call below act
-				// through the active input queue. Detach right after showing, or the two threads
-				// stay linked and keep sharing focus and key state.
+				// through the active input queue. Detach once SetForegroundWindow has run, or the
+				// two threads stay linked and keep sharing focus and key state.
 				ScratchPadForm.AttachThreadInput(CurrentThreadId, ForegroundThreadProcessId, 1);
 				ScratchPadForm.ShowWindow(Handle, SW_SHOWNA);
-				ScratchPadForm.AttachThreadInput(CurrentThreadId, ForegroundThreadProcessId, 0);
 			}
 			// Asks for the foreground only when the form is not already there.
 			if (ScratchPadForm.GetForegroundWindow() != Handle) {
 				ScratchPadForm.SetForegroundWindow(Handle);
             }
+			if (ForegroundThreadProcessId != CurrentThreadId) {
+				ScratchPadForm.AttachThreadInput(CurrentThreadId, ForegroundThreadProcessId, 0);
+			}
 			// This runs whether or not the attached branch above did, so the form is shown in both
 			// cases without being activated.
 			ScratchPadForm.ShowWindow(Handle, SW_SHOWNA);
