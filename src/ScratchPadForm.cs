@@ -80,33 +80,32 @@ namespace Scratch_Pad
 			// SW_SHOWNA shows the window at its current size and position without activating it,
 			// so activation is left to SetForegroundWindow.
 			const int SW_SHOWNA = 8;
-			int ForegroundThreadProcessId,CurrentThreadId;
 			// This is the thread that created this form's window. Passing 0 for the process-id
 			// pointer asks for the thread id only.
-			ForegroundThreadProcessId = ScratchPadForm.GetWindowThreadProcessId(Handle, 0);
+			int formThreadId = GetWindowThreadProcessId(Handle, 0);
 			// This is the thread that owns whichever window is in the foreground now, which may
 			// belong to another process.
-			CurrentThreadId = ScratchPadForm.GetWindowThreadProcessId(ScratchPadForm.GetForegroundWindow(), 0);
+			int foregroundThreadId = GetWindowThreadProcessId(GetForegroundWindow(), 0);
 			// Skipped when this form's thread already owns the foreground window, since a thread
 			// cannot attach input to itself.
-			if (ForegroundThreadProcessId != CurrentThreadId) {
+			if (formThreadId != foregroundThreadId) {
 				// Attaching the foreground window's thread input to this form's thread lets the
 				// two share input state, so the show and the SetForegroundWindow call below act
 				// through the active input queue. Detach once SetForegroundWindow has run, or the
 				// two threads stay linked and keep sharing focus and key state.
-				ScratchPadForm.AttachThreadInput(CurrentThreadId, ForegroundThreadProcessId, 1);
-				ScratchPadForm.ShowWindow(Handle, SW_SHOWNA);
+				AttachThreadInput(foregroundThreadId, formThreadId, 1);
+				ShowWindow(Handle, SW_SHOWNA);
 			}
 			// Asks for the foreground only when the form is not already there.
-			if (ScratchPadForm.GetForegroundWindow() != Handle) {
-				ScratchPadForm.SetForegroundWindow(Handle);
+			if (GetForegroundWindow() != Handle) {
+				SetForegroundWindow(Handle);
             }
-			if (ForegroundThreadProcessId != CurrentThreadId) {
-				ScratchPadForm.AttachThreadInput(CurrentThreadId, ForegroundThreadProcessId, 0);
+			if (formThreadId != foregroundThreadId) {
+				AttachThreadInput(foregroundThreadId, formThreadId, 0);
 			}
 			// This runs whether or not the attached branch above did, so the form is shown in both
 			// cases without being activated.
-			ScratchPadForm.ShowWindow(Handle, SW_SHOWNA);
+			ShowWindow(Handle, SW_SHOWNA);
 			if (hValue == 0) {
 				// A tab the user closed is no longer in TabPages, so it is added back at the end
 				// of the strip. Reopened tabs therefore follow reopening order rather than hValue.
@@ -114,7 +113,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionA) == false) {
 					TabControlScratchPad.TabPages.Add(SessionA);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionA;
+				TabControlScratchPad.SelectedTab = SessionA;
 				// Clipboard.GetText returns an empty string when the clipboard holds no text, and
 				// the note is then left unchanged. The call must run on an STA thread.
 				textBoxSessionA.Text += Clipboard.GetText();
@@ -128,7 +127,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionB) == false) {
 					TabControlScratchPad.TabPages.Add(SessionB);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionB;
+				TabControlScratchPad.SelectedTab = SessionB;
 				textBoxSessionB.Text += Clipboard.GetText();
 				textBoxSessionB.Focus();
 				textBoxSessionB.SelectionStart = textBoxSessionB.Text.Length;
@@ -138,7 +137,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionC) == false) {
 					TabControlScratchPad.TabPages.Add(SessionC);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionC;
+				TabControlScratchPad.SelectedTab = SessionC;
 				textBoxSessionC.Text += Clipboard.GetText();
 				textBoxSessionC.Focus();
 				textBoxSessionC.SelectionStart = textBoxSessionC.Text.Length;
@@ -148,7 +147,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionD) == false) {
 					TabControlScratchPad.TabPages.Add(SessionD);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionD;
+				TabControlScratchPad.SelectedTab = SessionD;
 				textBoxSessionD.Text += Clipboard.GetText();
 				textBoxSessionD.Focus();
 				textBoxSessionD.SelectionStart = textBoxSessionD.Text.Length;
@@ -158,7 +157,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionE) == false) {
 					TabControlScratchPad.TabPages.Add(SessionE);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionE;
+				TabControlScratchPad.SelectedTab = SessionE;
 				textBoxSessionE.Text += Clipboard.GetText();
 				textBoxSessionE.Focus();
 				textBoxSessionE.SelectionStart = textBoxSessionE.Text.Length;
@@ -168,7 +167,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionF) == false) {
 					TabControlScratchPad.TabPages.Add(SessionF);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionF;
+				TabControlScratchPad.SelectedTab = SessionF;
 				textBoxSessionF.Text += Clipboard.GetText();
 				textBoxSessionF.Focus();
 				textBoxSessionF.SelectionStart = textBoxSessionF.Text.Length;
@@ -178,7 +177,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionG) == false) {
 					TabControlScratchPad.TabPages.Add(SessionG);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionG;
+				TabControlScratchPad.SelectedTab = SessionG;
 				textBoxSessionG.Text += Clipboard.GetText();
 				textBoxSessionG.Focus();
 				textBoxSessionG.SelectionStart = textBoxSessionG.Text.Length;
@@ -188,7 +187,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionH) == false) {
 					TabControlScratchPad.TabPages.Add(SessionH);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionH;
+				TabControlScratchPad.SelectedTab = SessionH;
 				textBoxSessionH.Text += Clipboard.GetText();
 				textBoxSessionH.Focus();
 				textBoxSessionH.SelectionStart = textBoxSessionH.Text.Length;
@@ -198,7 +197,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionI) == false) {
 					TabControlScratchPad.TabPages.Add(SessionI);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionI;
+				TabControlScratchPad.SelectedTab = SessionI;
 				textBoxSessionI.Text += Clipboard.GetText();
 				textBoxSessionI.Focus();
 				textBoxSessionI.SelectionStart = textBoxSessionI.Text.Length;
@@ -208,7 +207,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionJ) == false) {
 					TabControlScratchPad.TabPages.Add(SessionJ);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionJ;
+				TabControlScratchPad.SelectedTab = SessionJ;
 				textBoxSessionJ.Text += Clipboard.GetText();
 				textBoxSessionJ.Focus();
 				textBoxSessionJ.SelectionStart = textBoxSessionJ.Text.Length;
@@ -218,7 +217,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionK) == false) {
 					TabControlScratchPad.TabPages.Add(SessionK);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionK;
+				TabControlScratchPad.SelectedTab = SessionK;
 				textBoxSessionK.Text += Clipboard.GetText();
 				textBoxSessionK.Focus();
 				textBoxSessionK.SelectionStart = textBoxSessionK.Text.Length;
@@ -228,7 +227,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionL) == false) {
 					TabControlScratchPad.TabPages.Add(SessionL);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionL;
+				TabControlScratchPad.SelectedTab = SessionL;
 				textBoxSessionL.Text += Clipboard.GetText();
 				textBoxSessionL.Focus();
 				textBoxSessionL.SelectionStart = textBoxSessionL.Text.Length;
@@ -238,7 +237,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionM) == false) {
 					TabControlScratchPad.TabPages.Add(SessionM);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionM;
+				TabControlScratchPad.SelectedTab = SessionM;
 				textBoxSessionM.Text += Clipboard.GetText();
 				textBoxSessionM.Focus();
 				textBoxSessionM.SelectionStart = textBoxSessionM.Text.Length;
@@ -248,7 +247,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionN) == false) {
 					TabControlScratchPad.TabPages.Add(SessionN);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionN;
+				TabControlScratchPad.SelectedTab = SessionN;
 				textBoxSessionN.Text += Clipboard.GetText();
 				textBoxSessionN.Focus();
 				textBoxSessionN.SelectionStart = textBoxSessionN.Text.Length;
@@ -258,7 +257,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionO) == false) {
 					TabControlScratchPad.TabPages.Add(SessionO);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionO;
+				TabControlScratchPad.SelectedTab = SessionO;
 				textBoxSessionO.Text += Clipboard.GetText();
 				textBoxSessionO.Focus();
 				textBoxSessionO.SelectionStart = textBoxSessionO.Text.Length;
@@ -268,7 +267,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionP) == false) {
 					TabControlScratchPad.TabPages.Add(SessionP);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionP;
+				TabControlScratchPad.SelectedTab = SessionP;
 				textBoxSessionP.Text += Clipboard.GetText();
 				textBoxSessionP.Focus();
 				textBoxSessionP.SelectionStart = textBoxSessionP.Text.Length;
@@ -278,7 +277,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionQ) == false) {
 					TabControlScratchPad.TabPages.Add(SessionQ);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionQ;
+				TabControlScratchPad.SelectedTab = SessionQ;
 				textBoxSessionQ.Text += Clipboard.GetText();
 				textBoxSessionQ.Focus();
 				textBoxSessionQ.SelectionStart = textBoxSessionQ.Text.Length;
@@ -288,7 +287,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionR) == false) {
 					TabControlScratchPad.TabPages.Add(SessionR);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionR;
+				TabControlScratchPad.SelectedTab = SessionR;
 				textBoxSessionR.Text += Clipboard.GetText();
 				textBoxSessionR.Focus();
 				textBoxSessionR.SelectionStart = textBoxSessionR.Text.Length;
@@ -298,7 +297,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionS) == false) {
 					TabControlScratchPad.TabPages.Add(SessionS);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionS;
+				TabControlScratchPad.SelectedTab = SessionS;
 				textBoxSessionS.Text += Clipboard.GetText();
 				textBoxSessionS.Focus();
 				textBoxSessionS.SelectionStart = textBoxSessionS.Text.Length;
@@ -308,7 +307,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionT) == false) {
 					TabControlScratchPad.TabPages.Add(SessionT);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionT;
+				TabControlScratchPad.SelectedTab = SessionT;
 				textBoxSessionT.Text += Clipboard.GetText();
 				textBoxSessionT.Focus();
 				textBoxSessionT.SelectionStart = textBoxSessionT.Text.Length;
@@ -318,7 +317,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionU) == false) {
 					TabControlScratchPad.TabPages.Add(SessionU);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionU;
+				TabControlScratchPad.SelectedTab = SessionU;
 				textBoxSessionU.Text += Clipboard.GetText();
 				textBoxSessionU.Focus();
 				textBoxSessionU.SelectionStart = textBoxSessionU.Text.Length;
@@ -328,7 +327,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionV) == false) {
 					TabControlScratchPad.TabPages.Add(SessionV);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionV;
+				TabControlScratchPad.SelectedTab = SessionV;
 				textBoxSessionV.Text += Clipboard.GetText();
 				textBoxSessionV.Focus();
 				textBoxSessionV.SelectionStart = textBoxSessionV.Text.Length;
@@ -338,7 +337,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionW) == false) {
 					TabControlScratchPad.TabPages.Add(SessionW);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionW;
+				TabControlScratchPad.SelectedTab = SessionW;
 				textBoxSessionW.Text += Clipboard.GetText();
 				textBoxSessionW.Focus();
 				textBoxSessionW.SelectionStart = textBoxSessionW.Text.Length;
@@ -348,7 +347,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionX) == false) {
 					TabControlScratchPad.TabPages.Add(SessionX);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionX;
+				TabControlScratchPad.SelectedTab = SessionX;
 				textBoxSessionX.Text += Clipboard.GetText();
 				textBoxSessionX.Focus();
 				textBoxSessionX.SelectionStart = textBoxSessionX.Text.Length;
@@ -358,7 +357,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionY) == false) {
 					TabControlScratchPad.TabPages.Add(SessionY);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionY;
+				TabControlScratchPad.SelectedTab = SessionY;
 				textBoxSessionY.Text += Clipboard.GetText();
 				textBoxSessionY.Focus();
 				textBoxSessionY.SelectionStart = textBoxSessionY.Text.Length;
@@ -368,7 +367,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(SessionZ) == false) {
 					TabControlScratchPad.TabPages.Add(SessionZ);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)SessionZ;
+				TabControlScratchPad.SelectedTab = SessionZ;
 				textBoxSessionZ.Text += Clipboard.GetText();
 				textBoxSessionZ.Focus();
 				textBoxSessionZ.SelectionStart = textBoxSessionZ.Text.Length;
@@ -378,7 +377,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessiona1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessiona1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessiona1;
+				TabControlScratchPad.SelectedTab = Sessiona1;
 				textBoxSessiona1.Text += Clipboard.GetText();
 				textBoxSessiona1.Focus();
 				textBoxSessiona1.SelectionStart = textBoxSessiona1.Text.Length;
@@ -388,7 +387,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionb1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionb1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionb1;
+				TabControlScratchPad.SelectedTab = Sessionb1;
 				textBoxSessionb1.Text += Clipboard.GetText();
 				textBoxSessionb1.Focus();
 				textBoxSessionb1.SelectionStart = textBoxSessionb1.Text.Length;
@@ -398,7 +397,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionc1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionc1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionc1;
+				TabControlScratchPad.SelectedTab = Sessionc1;
 				textBoxSessionc1.Text += Clipboard.GetText();
 				textBoxSessionc1.Focus();
 				textBoxSessionc1.SelectionStart = textBoxSessionc1.Text.Length;
@@ -408,7 +407,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessiond1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessiond1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessiond1;
+				TabControlScratchPad.SelectedTab = Sessiond1;
 				textBoxSessiond1.Text += Clipboard.GetText();
 				textBoxSessiond1.Focus();
 				textBoxSessiond1.SelectionStart = textBoxSessiond1.Text.Length;
@@ -418,7 +417,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessione1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessione1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessione1;
+				TabControlScratchPad.SelectedTab = Sessione1;
 				textBoxSessione1.Text += Clipboard.GetText();
 				textBoxSessione1.Focus();
 				textBoxSessione1.SelectionStart = textBoxSessione1.Text.Length;
@@ -428,7 +427,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionf1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionf1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionf1;
+				TabControlScratchPad.SelectedTab = Sessionf1;
 				textBoxSessionf1.Text += Clipboard.GetText();
 				textBoxSessionf1.Focus();
 				textBoxSessionf1.SelectionStart = textBoxSessionf1.Text.Length;
@@ -438,7 +437,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessiong1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessiong1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessiong1;
+				TabControlScratchPad.SelectedTab = Sessiong1;
 				textBoxSessiong1.Text += Clipboard.GetText();
 				textBoxSessiong1.Focus();
 				textBoxSessiong1.SelectionStart = textBoxSessiong1.Text.Length;
@@ -448,7 +447,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionh1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionh1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionh1;
+				TabControlScratchPad.SelectedTab = Sessionh1;
 				textBoxSessionh1.Text += Clipboard.GetText();
 				textBoxSessionh1.Focus();
 				textBoxSessionh1.SelectionStart = textBoxSessionh1.Text.Length;
@@ -458,7 +457,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessioni1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessioni1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessioni1;
+				TabControlScratchPad.SelectedTab = Sessioni1;
 				textBoxSessioni1.Text += Clipboard.GetText();
 				textBoxSessioni1.Focus();
 				textBoxSessioni1.SelectionStart = textBoxSessioni1.Text.Length;
@@ -468,7 +467,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionj1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionj1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionj1;
+				TabControlScratchPad.SelectedTab = Sessionj1;
 				textBoxSessionj1.Text += Clipboard.GetText();
 				textBoxSessionj1.Focus();
 				textBoxSessionj1.SelectionStart = textBoxSessionj1.Text.Length;
@@ -478,7 +477,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionk1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionk1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionk1;
+				TabControlScratchPad.SelectedTab = Sessionk1;
 				textBoxSessionk1.Text += Clipboard.GetText();
 				textBoxSessionk1.Focus();
 				textBoxSessionk1.SelectionStart = textBoxSessionk1.Text.Length;
@@ -488,7 +487,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionl1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionl1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionl1;
+				TabControlScratchPad.SelectedTab = Sessionl1;
 				textBoxSessionl1.Text += Clipboard.GetText();
 				textBoxSessionl1.Focus();
 				textBoxSessionl1.SelectionStart = textBoxSessionl1.Text.Length;
@@ -498,7 +497,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionm1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionm1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionm1;
+				TabControlScratchPad.SelectedTab = Sessionm1;
 				textBoxSessionm1.Text += Clipboard.GetText();
 				textBoxSessionm1.Focus();
 				textBoxSessionm1.SelectionStart = textBoxSessionm1.Text.Length;
@@ -508,7 +507,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionn1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionn1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionn1;
+				TabControlScratchPad.SelectedTab = Sessionn1;
 				textBoxSessionn1.Text += Clipboard.GetText();
 				textBoxSessionn1.Focus();
 				textBoxSessionn1.SelectionStart = textBoxSessionn1.Text.Length;
@@ -518,7 +517,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessiono1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessiono1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessiono1;
+				TabControlScratchPad.SelectedTab = Sessiono1;
 				textBoxSessiono1.Text += Clipboard.GetText();
 				textBoxSessiono1.Focus();
 				textBoxSessiono1.SelectionStart = textBoxSessiono1.Text.Length;
@@ -528,7 +527,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionp1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionp1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionp1;
+				TabControlScratchPad.SelectedTab = Sessionp1;
 				textBoxSessionp1.Text += Clipboard.GetText();
 				textBoxSessionp1.Focus();
 				textBoxSessionp1.SelectionStart = textBoxSessionp1.Text.Length;
@@ -538,7 +537,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionq1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionq1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionq1;
+				TabControlScratchPad.SelectedTab = Sessionq1;
 				textBoxSessionq1.Text += Clipboard.GetText();
 				textBoxSessionq1.Focus();
 				textBoxSessionq1.SelectionStart = textBoxSessionq1.Text.Length;
@@ -548,7 +547,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionr1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionr1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionr1;
+				TabControlScratchPad.SelectedTab = Sessionr1;
 				textBoxSessionr1.Text += Clipboard.GetText();
 				textBoxSessionr1.Focus();
 				textBoxSessionr1.SelectionStart = textBoxSessionr1.Text.Length;
@@ -558,7 +557,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessions1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessions1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessions1;
+				TabControlScratchPad.SelectedTab = Sessions1;
 				textBoxSessions1.Text += Clipboard.GetText();
 				textBoxSessions1.Focus();
 				textBoxSessions1.SelectionStart = textBoxSessions1.Text.Length;
@@ -568,7 +567,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessiont1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessiont1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessiont1;
+				TabControlScratchPad.SelectedTab = Sessiont1;
 				textBoxSessiont1.Text += Clipboard.GetText();
 				textBoxSessiont1.Focus();
 				textBoxSessiont1.SelectionStart = textBoxSessiont1.Text.Length;
@@ -578,7 +577,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionu1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionu1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionu1;
+				TabControlScratchPad.SelectedTab = Sessionu1;
 				textBoxSessionu1.Text += Clipboard.GetText();
 				textBoxSessionu1.Focus();
 				textBoxSessionu1.SelectionStart = textBoxSessionu1.Text.Length;
@@ -588,7 +587,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionv1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionv1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionv1;
+				TabControlScratchPad.SelectedTab = Sessionv1;
 				textBoxSessionv1.Text += Clipboard.GetText();
 				textBoxSessionv1.Focus();
 				textBoxSessionv1.SelectionStart = textBoxSessionv1.Text.Length;
@@ -598,7 +597,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionw1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionw1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionw1;
+				TabControlScratchPad.SelectedTab = Sessionw1;
 				textBoxSessionw1.Text += Clipboard.GetText();
 				textBoxSessionw1.Focus();
 				textBoxSessionw1.SelectionStart = textBoxSessionw1.Text.Length;
@@ -608,7 +607,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionx1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionx1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionx1;
+				TabControlScratchPad.SelectedTab = Sessionx1;
 				textBoxSessionx1.Text += Clipboard.GetText();
 				textBoxSessionx1.Focus();
 				textBoxSessionx1.SelectionStart = textBoxSessionx1.Text.Length;
@@ -618,7 +617,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessiony1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessiony1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessiony1;
+				TabControlScratchPad.SelectedTab = Sessiony1;
 				textBoxSessiony1.Text += Clipboard.GetText();
 				textBoxSessiony1.Focus();
 				textBoxSessiony1.SelectionStart = textBoxSessiony1.Text.Length;
@@ -628,7 +627,7 @@ namespace Scratch_Pad
 				if (TabControlScratchPad.TabPages.Contains(Sessionz1) == false) {
 					TabControlScratchPad.TabPages.Add(Sessionz1);
 				}
-				TabControlScratchPad.SelectedTab = (TabPage)Sessionz1;
+				TabControlScratchPad.SelectedTab = Sessionz1;
 				textBoxSessionz1.Text += Clipboard.GetText();
 				textBoxSessionz1.Focus();
 				textBoxSessionz1.SelectionStart = textBoxSessionz1.Text.Length;
@@ -644,28 +643,26 @@ namespace Scratch_Pad
 			// This is a 1024-byte unmanaged buffer for the text pcsLoadMessage writes. It is read
 			// back as a null-terminated ANSI string, so the terminator must fall within these 1024
 			// bytes.
-			IntPtr _pszModuleHandle = Marshal.AllocHGlobal(1024);
-			pcsLoadMessage(21198, _pszModuleHandle, 1024);
-			string _msg = Marshal.PtrToStringAnsi(_pszModuleHandle);
+			IntPtr messageBuffer = Marshal.AllocHGlobal(1024);
+			pcsLoadMessage(21198, messageBuffer, 1024);
+			string message = Marshal.PtrToStringAnsi(messageBuffer);
 			// PtrToStringAnsi has already copied the text into a managed string, so the buffer can
 			// be freed before the dialog is shown.
-			Marshal.FreeHGlobal(_pszModuleHandle);
+			Marshal.FreeHGlobal(messageBuffer);
 			// The text is loaded on every close but shown only here, while at least one tab is
 			// open.
 			if (TabControlScratchPad.TabCount > 0) {
-				DialogResult response = MessageBox.Show(_msg, titleStr, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+				DialogResult response = MessageBox.Show(message, titleStr, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
 				if (response == DialogResult.Yes) {
-					uint semaphoreId;
-					IntPtr semaphore;
-					semaphoreId = 2031619;
+					uint desiredAccess = 2031619;
 					// OpenEvent only opens an event that already exists under this name and never
 					// creates one, so the companion program has to have created it. Passing false
 					// keeps the handle from being inherited by child processes.
-					semaphore = OpenEvent(semaphoreId, false, "KILL_PCSTE");
-					SetEvent(semaphore);
+					IntPtr killEvent = OpenEvent(desiredAccess, false, "KILL_PCSTE");
+					SetEvent(killEvent);
 					// This closes only this form's handle. The event object stays alive while any
 					// other process still holds a handle to it.
-					CloseHandle(semaphore);
+					CloseHandle(killEvent);
 				}
 				else {
 					// Cancelling keeps the form and all its tabs open, and the event stays
@@ -676,12 +673,10 @@ namespace Scratch_Pad
 			// Nothing between the two checks changes TabCount, so with open tabs only the block
 			// above runs, and with none only this one runs, closing without a prompt.
 			if (TabControlScratchPad.TabCount == 0) {
-				uint semaphoreId;
-				IntPtr semaphore;
-				semaphoreId = 2031619;
-				semaphore = OpenEvent(semaphoreId, false, "KILL_PCSTE");
-				SetEvent(semaphore);
-				CloseHandle(semaphore);
+				uint desiredAccess = 2031619;
+				IntPtr killEvent = OpenEvent(desiredAccess, false, "KILL_PCSTE");
+				SetEvent(killEvent);
+				CloseHandle(killEvent);
 			}
 		}
 	}
