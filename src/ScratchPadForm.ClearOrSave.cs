@@ -17,35 +17,35 @@ namespace Scratch_Pad {
 			const uint        pcsLengthDir  = 0;
 			const bool        pcsBoolNoPath = true;
 			// One 1024-byte unmanaged buffer receives the directory path and then each loaded
-			// message in turn. lengthDir is its size and is passed along with the pointer.
-			const int         lengthDir     = 1024;
+			// message in turn. bufferLength is its size and is passed along with the pointer.
+			const int         bufferLength  = 1024;
 			string            fullPath;
 
 			// Determine directory path for this session
 
-			nint passDir = Marshal.AllocHGlobal(lengthDir);
-			GetDirectoryPath(pcsLengthDir, pcsBoolNoPath, passDir, lengthDir);
+			nint buffer = Marshal.AllocHGlobal(bufferLength);
+			GetDirectoryPath(pcsLengthDir, pcsBoolNoPath, buffer, bufferLength);
 			// Copy the path out now, because the pcsLoadMessage calls below write into the same
 			// buffer and would overwrite it. PtrToStringAnsi reads up to the first zero byte.
-			fullPath = Marshal.PtrToStringAnsi(passDir);
+			fullPath = Marshal.PtrToStringAnsi(buffer);
 			
 			// Load display and captions for messages
 			DialogResult            res             = DialogResult.No;
 
 			// strFilter becomes SaveFileDialog.Filter, which throws ArgumentException unless the
 			// string is description|pattern pairs separated by |. Each string is copied out before
-			// the next load reuses passDir.
-			pcsLoadMessage(17295, passDir, 1024);
-			string strFilter = Marshal.PtrToStringAnsi(passDir);
+			// the next load reuses buffer.
+			pcsLoadMessage(17295, buffer, bufferLength);
+			string strFilter = Marshal.PtrToStringAnsi(buffer);
 			// Although named a caption, this string is the prompt's body text. The window title is
 			// built from titleStr and the session letter.
-			pcsLoadMessage(21196, passDir, 1024);
-			string strCaption = Marshal.PtrToStringAnsi(passDir);
+			pcsLoadMessage(21196, buffer, bufferLength);
+			string strCaption = Marshal.PtrToStringAnsi(buffer);
 			// Shown when no pcsws window accepts the send request.
-			pcsLoadMessage(21197, passDir, 1024);
-			string strMessage = Marshal.PtrToStringAnsi(passDir);
+			pcsLoadMessage(21197, buffer, bufferLength);
+			string strMessage = Marshal.PtrToStringAnsi(buffer);
 			// Every string is copied out, so the buffer is freed before any branch can return.
-			Marshal.FreeHGlobal(passDir);
+			Marshal.FreeHGlobal(buffer);
 
 			// Exactly one branch runs, picked by the selected tab. With no tab selected,
 			// SelectedTab is null and nothing matches, so the call only loads the strings. Each
