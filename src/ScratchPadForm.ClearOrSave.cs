@@ -109,10 +109,9 @@ namespace Scratch_Pad {
 					// browsing here does not change where relative paths resolve.
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
 						// StreamWriter(path) creates or overwrites the file and writes UTF-8. An
 						// existing file's contents are replaced, not appended to.
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						// WriteLine adds a line break after the notes, so the file ends with one
 						// more newline than the box holds.
 						saveFile.WriteLine(textBoxSessionA.Text);
@@ -208,8 +207,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionB.Text);
 						saveFile.Close();
 						textboxChanged[1] = false;
@@ -282,8 +280,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionC.Text);
 						saveFile.Close();
 						textboxChanged[2] = false;
@@ -356,8 +353,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionD.Text);
 						saveFile.Close();
 						textboxChanged[3] = false;
@@ -430,8 +426,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionE.Text);
 						saveFile.Close();
 						textboxChanged[4] = false;
@@ -504,8 +499,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionF.Text);
 						saveFile.Close();
 						textboxChanged[5] = false;
@@ -578,8 +572,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionG.Text);
 						saveFile.Close();
 						textboxChanged[6] = false;
@@ -652,8 +645,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionH.Text);
 						saveFile.Close();
 						textboxChanged[7] = false;
@@ -724,8 +716,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionI.Text);
 						saveFile.Close();
 						textboxChanged[8] = false;
@@ -798,8 +789,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionJ.Text);
 						saveFile.Close();
 						textboxChanged[9] = false;
@@ -872,8 +862,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionK.Text);
 						saveFile.Close();
 						textboxChanged[10] = false;
@@ -946,8 +935,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionL.Text);
 						saveFile.Close();
 						textboxChanged[11] = false;
@@ -1020,8 +1008,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionM.Text);
 						saveFile.Close();
 						textboxChanged[12] = false;
@@ -1094,8 +1081,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionN.Text);
 						saveFile.Close();
 						textboxChanged[13] = false;
@@ -1168,8 +1154,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionO.Text);
 						saveFile.Close();
 						textboxChanged[14] = false;
@@ -1242,8 +1227,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionP.Text);
 						saveFile.Close();
 						textboxChanged[15] = false;
@@ -1316,8 +1300,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionQ.Text);
 						saveFile.Close();
 						textboxChanged[16] = false;
@@ -1390,8 +1373,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionR.Text);
 						saveFile.Close();
 						textboxChanged[17] = false;
@@ -1464,8 +1446,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionS.Text);
 						saveFile.Close();
 						textboxChanged[18] = false;
@@ -1538,8 +1519,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionT.Text);
 						saveFile.Close();
 						textboxChanged[19] = false;
@@ -1612,8 +1592,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionU.Text);
 						saveFile.Close();
 						textboxChanged[20] = false;
@@ -1686,8 +1665,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionV.Text);
 						saveFile.Close();
 						textboxChanged[21] = false;
@@ -1760,8 +1738,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionW.Text);
 						saveFile.Close();
 						textboxChanged[22] = false;
@@ -1834,8 +1811,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionX.Text);
 						saveFile.Close();
 						textboxChanged[23] = false;
@@ -1908,8 +1884,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionY.Text);
 						saveFile.Close();
 						textboxChanged[24] = false;
@@ -1982,8 +1957,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionZ.Text);
 						saveFile.Close();
 						textboxChanged[25] = false;
@@ -2057,8 +2031,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessiona1.Text);
 						saveFile.Close();
 						textboxChanged[26] = false;
@@ -2131,8 +2104,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionb1.Text);
 						saveFile.Close();
 						textboxChanged[27] = false;
@@ -2205,8 +2177,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionc1.Text);
 						saveFile.Close();
 						textboxChanged[28] = false;
@@ -2279,8 +2250,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessiond1.Text);
 						saveFile.Close();
 						textboxChanged[29] = false;
@@ -2353,8 +2323,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessione1.Text);
 						saveFile.Close();
 						textboxChanged[30] = false;
@@ -2427,8 +2396,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionf1.Text);
 						saveFile.Close();
 						textboxChanged[31] = false;
@@ -2501,8 +2469,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessiong1.Text);
 						saveFile.Close();
 						textboxChanged[32] = false;
@@ -2575,8 +2542,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionh1.Text);
 						saveFile.Close();
 						textboxChanged[33] = false;
@@ -2649,8 +2615,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessioni1.Text);
 						saveFile.Close();
 						textboxChanged[34] = false;
@@ -2723,8 +2688,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionj1.Text);
 						saveFile.Close();
 						textboxChanged[35] = false;
@@ -2797,8 +2761,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionk1.Text);
 						saveFile.Close();
 						textboxChanged[36] = false;
@@ -2871,8 +2834,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionl1.Text);
 						saveFile.Close();
 						textboxChanged[37] = false;
@@ -2945,8 +2907,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionm1.Text);
 						saveFile.Close();
 						textboxChanged[38] = false;
@@ -3019,8 +2980,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionn1.Text);
 						saveFile.Close();
 						textboxChanged[39] = false;
@@ -3093,8 +3053,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessiono1.Text);
 						saveFile.Close();
 						textboxChanged[40] = false;
@@ -3167,8 +3126,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionp1.Text);
 						saveFile.Close();
 						textboxChanged[41] = false;
@@ -3241,8 +3199,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionq1.Text);
 						saveFile.Close();
 						textboxChanged[42] = false;
@@ -3315,8 +3272,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionr1.Text);
 						saveFile.Close();
 						textboxChanged[43] = false;
@@ -3389,8 +3345,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessions1.Text);
 						saveFile.Close();
 						textboxChanged[44] = false;
@@ -3463,8 +3418,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessiont1.Text);
 						saveFile.Close();
 						textboxChanged[45] = false;
@@ -3537,8 +3491,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionu1.Text);
 						saveFile.Close();
 						textboxChanged[46] = false;
@@ -3611,8 +3564,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionv1.Text);
 						saveFile.Close();
 						textboxChanged[47] = false;
@@ -3685,8 +3637,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionw1.Text);
 						saveFile.Close();
 						textboxChanged[48] = false;
@@ -3759,8 +3710,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionx1.Text);
 						saveFile.Close();
 						textboxChanged[49] = false;
@@ -3833,8 +3783,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessiony1.Text);
 						saveFile.Close();
 						textboxChanged[50] = false;
@@ -3908,8 +3857,7 @@ namespace Scratch_Pad {
 					saveDlg.FilterIndex = 1;
 					saveDlg.RestoreDirectory = true;
 					if (saveDlg.ShowDialog() == DialogResult.OK) {
-						string cfName = saveDlg.FileName;
-						StreamWriter saveFile = new StreamWriter(cfName);
+						StreamWriter saveFile = new StreamWriter(saveDlg.FileName);
 						saveFile.WriteLine(textBoxSessionz1.Text);
 						saveFile.Close();
 						textboxChanged[51] = false;
