@@ -140,7 +140,7 @@ namespace Scratch_Pad {
 				if (function == (int)SPCode.send) {
 					// Send goes ahead only if some pcsws window answers. With no process, or no
 					// answer, the user gets the error below.
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					// GetProcessesByName takes the name without ".exe" and returns an empty array
@@ -153,12 +153,12 @@ namespace Scratch_Pad {
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINA, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						// The error title uses titleStr alone, without the session letter the
 						// prompt title carries.
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 
@@ -223,18 +223,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINB, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -296,18 +296,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINC, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -369,18 +369,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAIND, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -442,18 +442,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINE, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -515,18 +515,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINF, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -588,18 +588,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAING, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -661,18 +661,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINH, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -732,18 +732,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINI, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -805,18 +805,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINJ, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -878,18 +878,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINK, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -951,18 +951,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINL, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1024,18 +1024,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINM, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1097,18 +1097,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINN, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1170,18 +1170,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINO, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1243,18 +1243,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINP, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1316,18 +1316,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINQ, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1389,18 +1389,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINR, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1462,18 +1462,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINS, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1535,18 +1535,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINT, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1608,18 +1608,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINU, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1681,18 +1681,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINV, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1754,18 +1754,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINW, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1827,18 +1827,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINX, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1900,18 +1900,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINY, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -1973,18 +1973,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINZ, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2047,18 +2047,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINa, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2120,18 +2120,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINb, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2193,18 +2193,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINc, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2266,18 +2266,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINd, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2339,18 +2339,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINe, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2412,18 +2412,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINf, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2485,18 +2485,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINg, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2558,18 +2558,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINh, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2631,18 +2631,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINi, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2704,18 +2704,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINj, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2777,18 +2777,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINk, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2850,18 +2850,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINl, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2923,18 +2923,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINm, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -2996,18 +2996,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINn, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3069,18 +3069,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINo, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3142,18 +3142,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINp, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3215,18 +3215,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINq, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3288,18 +3288,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINr, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3361,18 +3361,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINs, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3434,18 +3434,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINt, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3507,18 +3507,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINu, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3580,18 +3580,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINv, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3653,18 +3653,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINw, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3726,18 +3726,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINx, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3799,18 +3799,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINy, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 						return;
 					}
@@ -3873,18 +3873,18 @@ namespace Scratch_Pad {
 
 				// If sending, look for running session
 				if (function == (int)SPCode.send) {
-					bool foundText = false;
+					bool answered = false;
 					// Get processes called "pcsws"
 					Process[] pcsArray = Process.GetProcessesByName("pcsws");
 					foreach (Process Sessions in pcsArray) {
 						// Try to send message and get response (response means running program)
 						if (SendMessage(Sessions.MainWindowHandle, 1073u, (IntPtr)(int)BC.BSMAINz, (IntPtr)0) == 1) {
-							foundText = true;
+							answered = true;
 							break;
 						}
 					}
 					// If no running program 
-					if ( !foundText) {
+					if ( !answered) {
 						MessageBox.Show(strMessage,titleStr,MessageBoxButtons.OK,MessageBoxIcon.Hand); 	
 					}
 				}
