@@ -49,8 +49,8 @@ namespace Scratch_Pad {
 
 			// Exactly one branch runs, picked by the selected tab. With no tab selected,
 			// SelectedTab is null and nothing matches, so the call only loads the strings. Each
-			// branch owns one slot of textboxChanged and chk: A to Z use 0 to 25 and a to z use 26
-			// to 51, so both arrays need at least 52 entries.
+			// branch owns one slot of textboxChanged and promptOpen: A to Z use 0 to 25 and a to z
+			// use 26 to 51, so both arrays need at least 52 entries.
 			if (TabControlScratchPad.SelectedTab == SessionA) {
 				// If okay to clear, clear now
 
@@ -58,9 +58,9 @@ namespace Scratch_Pad {
 					// Prompt only when the box has text and is flagged as changed. Otherwise the
 					// tab closes without asking.
 					if (textBoxSessionA.Text.Length != 0 && textboxChanged[0]) {
-						// chk[0] is set only while the modal prompt is open and is cleared once it
-						// returns, whatever the answer.
-						chk[0] = true;
+						// promptOpen[0] is set only while the modal prompt is open and is cleared once
+						// it returns, whatever the answer.
+						promptOpen[0] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "A",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						// A Yes turns the close into a save. The save block further down then runs
@@ -74,7 +74,7 @@ namespace Scratch_Pad {
 							textBoxSessionA.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionA);
 						}
-						chk[0] = false;
+						promptOpen[0] = false;
 					} else {
 						// Nothing unsaved to lose: empty or unflagged notes close without a
 						// question.
@@ -172,10 +172,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session B uses slot 1 of textboxChanged and chk, and BC.BSMAINB on send. The
+					// Session B uses slot 1 of textboxChanged and promptOpen, and BC.BSMAINB on send. The
 					// steps match session A.
 					if (textBoxSessionB.Text.Length != 0 && textboxChanged[1]) {
-						chk[1] = true;
+						promptOpen[1] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "B",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -184,7 +184,7 @@ namespace Scratch_Pad {
 							textBoxSessionB.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionB);
 						}
-						chk[1] = false;
+						promptOpen[1] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionB);
 					}
@@ -245,10 +245,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session C uses slot 2 of textboxChanged and chk, and BC.BSMAINC on send. The
+					// Session C uses slot 2 of textboxChanged and promptOpen, and BC.BSMAINC on send. The
 					// steps match session A.
 					if (textBoxSessionC.Text.Length != 0 && textboxChanged[2]) {
-						chk[2] = true;
+						promptOpen[2] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "C",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -257,7 +257,7 @@ namespace Scratch_Pad {
 							textBoxSessionC.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionC);
 						}
-						chk[2] = false;
+						promptOpen[2] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionC);
 					}
@@ -318,10 +318,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session D uses slot 3 of textboxChanged and chk, and BC.BSMAIND on send. The
+					// Session D uses slot 3 of textboxChanged and promptOpen, and BC.BSMAIND on send. The
 					// steps match session A.
 					if (textBoxSessionD.Text.Length != 0 && textboxChanged[3]) {
-						chk[3] = true;
+						promptOpen[3] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "D",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -330,7 +330,7 @@ namespace Scratch_Pad {
 							textBoxSessionD.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionD);
 						}
-						chk[3] = false;
+						promptOpen[3] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionD);
 					}
@@ -391,10 +391,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session E uses slot 4 of textboxChanged and chk, and BC.BSMAINE on send. The
+					// Session E uses slot 4 of textboxChanged and promptOpen, and BC.BSMAINE on send. The
 					// steps match session A.
 					if (textBoxSessionE.Text.Length != 0 && textboxChanged[4]) {
-						chk[4] = true;
+						promptOpen[4] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "E",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -403,7 +403,7 @@ namespace Scratch_Pad {
 							textBoxSessionE.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionE);
 						}
-						chk[4] = false;
+						promptOpen[4] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionE);
 					}
@@ -464,10 +464,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session F uses slot 5 of textboxChanged and chk, and BC.BSMAINF on send. The
+					// Session F uses slot 5 of textboxChanged and promptOpen, and BC.BSMAINF on send. The
 					// steps match session A.
 					if (textBoxSessionF.Text.Length != 0 && textboxChanged[5]) {
-						chk[5] = true;
+						promptOpen[5] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "F",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -476,7 +476,7 @@ namespace Scratch_Pad {
 							textBoxSessionF.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionF);
 						}
-						chk[5] = false;
+						promptOpen[5] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionF);
 					}
@@ -537,10 +537,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session G uses slot 6 of textboxChanged and chk, and BC.BSMAING on send. The
+					// Session G uses slot 6 of textboxChanged and promptOpen, and BC.BSMAING on send. The
 					// steps match session A.
 					if (textBoxSessionG.Text.Length != 0 && textboxChanged[6]) {
-						chk[6] = true;
+						promptOpen[6] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "G",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -549,7 +549,7 @@ namespace Scratch_Pad {
 							textBoxSessionG.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionG);
 						}
-						chk[6] = false;
+						promptOpen[6] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionG);
 					}
@@ -610,10 +610,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session H uses slot 7 of textboxChanged and chk, and BC.BSMAINH on send. The
+					// Session H uses slot 7 of textboxChanged and promptOpen, and BC.BSMAINH on send. The
 					// steps match session A.
 					if (textBoxSessionH.Text.Length != 0 && textboxChanged[7]) {
-						chk[7] = true;
+						promptOpen[7] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "H",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -622,7 +622,7 @@ namespace Scratch_Pad {
 							textBoxSessionH.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionH);
 						}
-						chk[7] = false;
+						promptOpen[7] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionH);
 					}
@@ -684,7 +684,7 @@ namespace Scratch_Pad {
 
 				if (function == (int)SPCode.clear) {
 					if (textBoxSessionI.Text.Length != 0 && textboxChanged[8]) {
-						chk[8] = true;
+						promptOpen[8] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "I",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -693,7 +693,7 @@ namespace Scratch_Pad {
 							textBoxSessionI.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionI);
 						}
-						chk[8] = false;
+						promptOpen[8] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionI);
 					}
@@ -754,10 +754,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session J uses slot 9 of textboxChanged and chk, and BC.BSMAINJ on send. The
+					// Session J uses slot 9 of textboxChanged and promptOpen, and BC.BSMAINJ on send. The
 					// steps match session A.
 					if (textBoxSessionJ.Text.Length != 0 && textboxChanged[9]) {
-						chk[9] = true;
+						promptOpen[9] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "J",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -766,7 +766,7 @@ namespace Scratch_Pad {
 							textBoxSessionJ.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionJ);
 						}
-						chk[9] = false;
+						promptOpen[9] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionJ);
 					}
@@ -827,10 +827,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session K uses slot 10 of textboxChanged and chk, and BC.BSMAINK on send.
+					// Session K uses slot 10 of textboxChanged and promptOpen, and BC.BSMAINK on send.
 					// The steps match session A.
 					if (textBoxSessionK.Text.Length != 0 && textboxChanged[10]) {
-						chk[10] = true;
+						promptOpen[10] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "K",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -839,7 +839,7 @@ namespace Scratch_Pad {
 							textBoxSessionK.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionK);
 						}
-						chk[10] = false;
+						promptOpen[10] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionK);
 					}
@@ -900,10 +900,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session L uses slot 11 of textboxChanged and chk, and BC.BSMAINL on send.
+					// Session L uses slot 11 of textboxChanged and promptOpen, and BC.BSMAINL on send.
 					// The steps match session A.
 					if (textBoxSessionL.Text.Length != 0 && textboxChanged[11]) {
-						chk[11] = true;
+						promptOpen[11] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "L",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -912,7 +912,7 @@ namespace Scratch_Pad {
 							textBoxSessionL.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionL);
 						}
-						chk[11] = false;
+						promptOpen[11] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionL);
 					}
@@ -973,10 +973,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session M uses slot 12 of textboxChanged and chk, and BC.BSMAINM on send.
+					// Session M uses slot 12 of textboxChanged and promptOpen, and BC.BSMAINM on send.
 					// The steps match session A.
 					if (textBoxSessionM.Text.Length != 0 && textboxChanged[12]) {
-						chk[12] = true;
+						promptOpen[12] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "M",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -985,7 +985,7 @@ namespace Scratch_Pad {
 							textBoxSessionM.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionM);
 						}
-						chk[12] = false;
+						promptOpen[12] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionM);
 					}
@@ -1046,10 +1046,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session N uses slot 13 of textboxChanged and chk, and BC.BSMAINN on send.
+					// Session N uses slot 13 of textboxChanged and promptOpen, and BC.BSMAINN on send.
 					// The steps match session A.
 					if (textBoxSessionN.Text.Length != 0 && textboxChanged[13]) {
-						chk[13] = true;
+						promptOpen[13] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "N",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1058,7 +1058,7 @@ namespace Scratch_Pad {
 							textBoxSessionN.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionN);
 						}
-						chk[13] = false;
+						promptOpen[13] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionN);
 					}
@@ -1119,10 +1119,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session O uses slot 14 of textboxChanged and chk, and BC.BSMAINO on send.
+					// Session O uses slot 14 of textboxChanged and promptOpen, and BC.BSMAINO on send.
 					// The steps match session A.
 					if (textBoxSessionO.Text.Length != 0 && textboxChanged[14]) {
-						chk[14] = true;
+						promptOpen[14] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "O",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1131,7 +1131,7 @@ namespace Scratch_Pad {
 							textBoxSessionO.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionO);
 						}
-						chk[14] = false;
+						promptOpen[14] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionO);
 					}
@@ -1192,10 +1192,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session P uses slot 15 of textboxChanged and chk, and BC.BSMAINP on send.
+					// Session P uses slot 15 of textboxChanged and promptOpen, and BC.BSMAINP on send.
 					// The steps match session A.
 					if (textBoxSessionP.Text.Length != 0 && textboxChanged[15]) {
-						chk[15] = true;
+						promptOpen[15] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "P",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1204,7 +1204,7 @@ namespace Scratch_Pad {
 							textBoxSessionP.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionP);
 						}
-						chk[15] = false;
+						promptOpen[15] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionP);
 					}
@@ -1265,10 +1265,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session Q uses slot 16 of textboxChanged and chk, and BC.BSMAINQ on send.
+					// Session Q uses slot 16 of textboxChanged and promptOpen, and BC.BSMAINQ on send.
 					// The steps match session A.
 					if (textBoxSessionQ.Text.Length != 0 && textboxChanged[16]) {
-						chk[16] = true;
+						promptOpen[16] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "Q",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1277,7 +1277,7 @@ namespace Scratch_Pad {
 							textBoxSessionQ.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionQ);
 						}
-						chk[16] = false;
+						promptOpen[16] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionQ);
 					}
@@ -1338,10 +1338,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session R uses slot 17 of textboxChanged and chk, and BC.BSMAINR on send.
+					// Session R uses slot 17 of textboxChanged and promptOpen, and BC.BSMAINR on send.
 					// The steps match session A.
 					if (textBoxSessionR.Text.Length != 0 && textboxChanged[17]) {
-						chk[17] = true;
+						promptOpen[17] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "R",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1350,7 +1350,7 @@ namespace Scratch_Pad {
 							textBoxSessionR.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionR);
 						}
-						chk[17] = false;
+						promptOpen[17] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionR);
 					}
@@ -1411,10 +1411,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session S uses slot 18 of textboxChanged and chk, and BC.BSMAINS on send.
+					// Session S uses slot 18 of textboxChanged and promptOpen, and BC.BSMAINS on send.
 					// The steps match session A.
 					if (textBoxSessionS.Text.Length != 0 && textboxChanged[18]) {
-						chk[18] = true;
+						promptOpen[18] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "S",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1423,7 +1423,7 @@ namespace Scratch_Pad {
 							textBoxSessionS.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionS);
 						}
-						chk[18] = false;
+						promptOpen[18] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionS);
 					}
@@ -1484,10 +1484,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session T uses slot 19 of textboxChanged and chk, and BC.BSMAINT on send.
+					// Session T uses slot 19 of textboxChanged and promptOpen, and BC.BSMAINT on send.
 					// The steps match session A.
 					if (textBoxSessionT.Text.Length != 0 && textboxChanged[19]) {
-						chk[19] = true;
+						promptOpen[19] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "T",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1496,7 +1496,7 @@ namespace Scratch_Pad {
 							textBoxSessionT.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionT);
 						}
-						chk[19] = false;
+						promptOpen[19] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionT);
 					}
@@ -1557,10 +1557,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session U uses slot 20 of textboxChanged and chk, and BC.BSMAINU on send.
+					// Session U uses slot 20 of textboxChanged and promptOpen, and BC.BSMAINU on send.
 					// The steps match session A.
 					if (textBoxSessionU.Text.Length != 0 && textboxChanged[20]) {
-						chk[20] = true;
+						promptOpen[20] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "U",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1569,7 +1569,7 @@ namespace Scratch_Pad {
 							textBoxSessionU.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionU);
 						}
-						chk[20] = false;
+						promptOpen[20] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionU);
 					}
@@ -1630,10 +1630,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session V uses slot 21 of textboxChanged and chk, and BC.BSMAINV on send.
+					// Session V uses slot 21 of textboxChanged and promptOpen, and BC.BSMAINV on send.
 					// The steps match session A.
 					if (textBoxSessionV.Text.Length != 0 && textboxChanged[21]) {
-						chk[21] = true;
+						promptOpen[21] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "V",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1642,7 +1642,7 @@ namespace Scratch_Pad {
 							textBoxSessionV.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionV);
 						}
-						chk[21] = false;
+						promptOpen[21] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionV);
 					}
@@ -1703,10 +1703,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session W uses slot 22 of textboxChanged and chk, and BC.BSMAINW on send.
+					// Session W uses slot 22 of textboxChanged and promptOpen, and BC.BSMAINW on send.
 					// The steps match session A.
 					if (textBoxSessionW.Text.Length != 0 && textboxChanged[22]) {
-						chk[22] = true;
+						promptOpen[22] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "W",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1715,7 +1715,7 @@ namespace Scratch_Pad {
 							textBoxSessionW.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionW);
 						}
-						chk[22] = false;
+						promptOpen[22] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionW);
 					}
@@ -1776,10 +1776,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session X uses slot 23 of textboxChanged and chk, and BC.BSMAINX on send.
+					// Session X uses slot 23 of textboxChanged and promptOpen, and BC.BSMAINX on send.
 					// The steps match session A.
 					if (textBoxSessionX.Text.Length != 0 && textboxChanged[23]) {
-						chk[23] = true;
+						promptOpen[23] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "X",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1788,7 +1788,7 @@ namespace Scratch_Pad {
 							textBoxSessionX.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionX);
 						}
-						chk[23] = false;
+						promptOpen[23] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionX);
 					}
@@ -1849,10 +1849,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session Y uses slot 24 of textboxChanged and chk, and BC.BSMAINY on send.
+					// Session Y uses slot 24 of textboxChanged and promptOpen, and BC.BSMAINY on send.
 					// The steps match session A.
 					if (textBoxSessionY.Text.Length != 0 && textboxChanged[24]) {
-						chk[24] = true;
+						promptOpen[24] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "Y",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1861,7 +1861,7 @@ namespace Scratch_Pad {
 							textBoxSessionY.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionY);
 						}
-						chk[24] = false;
+						promptOpen[24] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionY);
 					}
@@ -1922,10 +1922,10 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session Z uses slot 25, the last upper-case slot of textboxChanged and chk,
+					// Session Z uses slot 25, the last upper-case slot of textboxChanged and promptOpen,
 					// and BC.BSMAINZ on send. The steps match session A.
 					if (textBoxSessionZ.Text.Length != 0 && textboxChanged[25]) {
-						chk[25] = true;
+						promptOpen[25] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "Z",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -1934,7 +1934,7 @@ namespace Scratch_Pad {
 							textBoxSessionZ.Text = "";
 							TabControlScratchPad.TabPages.Remove(SessionZ);
 						}
-						chk[25] = false;
+						promptOpen[25] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(SessionZ);
 					}
@@ -1999,7 +1999,7 @@ namespace Scratch_Pad {
 					// Its controls carry a trailing 1, but the prompt title and default file name
 					// use the bare letter a. The steps match session A.
 					if (textBoxSessiona1.Text.Length != 0 && textboxChanged[26]) {
-						chk[26] = true;
+						promptOpen[26] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "a",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2008,7 +2008,7 @@ namespace Scratch_Pad {
 							textBoxSessiona1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessiona1);
 						}
-						chk[26] = false;
+						promptOpen[26] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessiona1);
 					}
@@ -2072,7 +2072,7 @@ namespace Scratch_Pad {
 					// Session b uses slot 27 and BC.BSMAINb on send. Its controls end in 1, but
 					// the title and default file name use the bare letter b.
 					if (textBoxSessionb1.Text.Length != 0 && textboxChanged[27]) {
-						chk[27] = true;
+						promptOpen[27] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "b",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2081,7 +2081,7 @@ namespace Scratch_Pad {
 							textBoxSessionb1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionb1);
 						}
-						chk[27] = false;
+						promptOpen[27] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionb1);
 					}
@@ -2145,7 +2145,7 @@ namespace Scratch_Pad {
 					// Session c uses slot 28 and BC.BSMAINc on send. Its controls end in 1, but
 					// the title and default file name use the bare letter c.
 					if (textBoxSessionc1.Text.Length != 0 && textboxChanged[28]) {
-						chk[28] = true;
+						promptOpen[28] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "c",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2154,7 +2154,7 @@ namespace Scratch_Pad {
 							textBoxSessionc1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionc1);
 						}
-						chk[28] = false;
+						promptOpen[28] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionc1);
 					}
@@ -2218,7 +2218,7 @@ namespace Scratch_Pad {
 					// Session d uses slot 29 and BC.BSMAINd on send. Its controls end in 1, but
 					// the title and default file name use the bare letter d.
 					if (textBoxSessiond1.Text.Length != 0 && textboxChanged[29]) {
-						chk[29] = true;
+						promptOpen[29] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "d",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2227,7 +2227,7 @@ namespace Scratch_Pad {
 							textBoxSessiond1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessiond1);
 						}
-						chk[29] = false;
+						promptOpen[29] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessiond1);
 					}
@@ -2291,7 +2291,7 @@ namespace Scratch_Pad {
 					// Session e uses slot 30 and BC.BSMAINe on send. Its controls end in 1, but
 					// the title and default file name use the bare letter e.
 					if (textBoxSessione1.Text.Length != 0 && textboxChanged[30]) {
-						chk[30] = true;
+						promptOpen[30] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "e",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2300,7 +2300,7 @@ namespace Scratch_Pad {
 							textBoxSessione1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessione1);
 						}
-						chk[30] = false;
+						promptOpen[30] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessione1);
 					}
@@ -2364,7 +2364,7 @@ namespace Scratch_Pad {
 					// Session f uses slot 31 and BC.BSMAINf on send. Its controls end in 1, but
 					// the title and default file name use the bare letter f.
 					if (textBoxSessionf1.Text.Length != 0 && textboxChanged[31]) {
-						chk[31] = true;
+						promptOpen[31] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "f",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2373,7 +2373,7 @@ namespace Scratch_Pad {
 							textBoxSessionf1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionf1);
 						}
-						chk[31] = false;
+						promptOpen[31] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionf1);
 					}
@@ -2437,7 +2437,7 @@ namespace Scratch_Pad {
 					// Session g uses slot 32 and BC.BSMAINg on send. Its controls end in 1, but
 					// the title and default file name use the bare letter g.
 					if (textBoxSessiong1.Text.Length != 0 && textboxChanged[32]) {
-						chk[32] = true;
+						promptOpen[32] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "g",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2446,7 +2446,7 @@ namespace Scratch_Pad {
 							textBoxSessiong1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessiong1);
 						}
-						chk[32] = false;
+						promptOpen[32] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessiong1);
 					}
@@ -2510,7 +2510,7 @@ namespace Scratch_Pad {
 					// Session h uses slot 33 and BC.BSMAINh on send. Its controls end in 1, but
 					// the title and default file name use the bare letter h.
 					if (textBoxSessionh1.Text.Length != 0 && textboxChanged[33]) {
-						chk[33] = true;
+						promptOpen[33] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "h",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2519,7 +2519,7 @@ namespace Scratch_Pad {
 							textBoxSessionh1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionh1);
 						}
-						chk[33] = false;
+						promptOpen[33] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionh1);
 					}
@@ -2583,7 +2583,7 @@ namespace Scratch_Pad {
 					// Session i uses slot 34 and BC.BSMAINi on send. Its controls end in 1, but
 					// the title and default file name use the bare letter i.
 					if (textBoxSessioni1.Text.Length != 0 && textboxChanged[34]) {
-						chk[34] = true;
+						promptOpen[34] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "i",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2592,7 +2592,7 @@ namespace Scratch_Pad {
 							textBoxSessioni1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessioni1);
 						}
-						chk[34] = false;
+						promptOpen[34] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessioni1);
 					}
@@ -2656,7 +2656,7 @@ namespace Scratch_Pad {
 					// Session j uses slot 35 and BC.BSMAINj on send. Its controls end in 1, but
 					// the title and default file name use the bare letter j.
 					if (textBoxSessionj1.Text.Length != 0 && textboxChanged[35]) {
-						chk[35] = true;
+						promptOpen[35] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "j",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2665,7 +2665,7 @@ namespace Scratch_Pad {
 							textBoxSessionj1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionj1);
 						}
-						chk[35] = false;
+						promptOpen[35] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionj1);
 					}
@@ -2729,7 +2729,7 @@ namespace Scratch_Pad {
 					// Session k uses slot 36 and BC.BSMAINk on send. Its controls end in 1, but
 					// the title and default file name use the bare letter k.
 					if (textBoxSessionk1.Text.Length != 0 && textboxChanged[36]) {
-						chk[36] = true;
+						promptOpen[36] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "k",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2738,7 +2738,7 @@ namespace Scratch_Pad {
 							textBoxSessionk1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionk1);
 						}
-						chk[36] = false;
+						promptOpen[36] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionk1);
 					}
@@ -2802,7 +2802,7 @@ namespace Scratch_Pad {
 					// Session l uses slot 37 and BC.BSMAINl on send. Its controls end in 1, but
 					// the title and default file name use the bare letter l.
 					if (textBoxSessionl1.Text.Length != 0 && textboxChanged[37]) {
-						chk[37] = true;
+						promptOpen[37] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "l",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2811,7 +2811,7 @@ namespace Scratch_Pad {
 							textBoxSessionl1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionl1);
 						}
-						chk[37] = false;
+						promptOpen[37] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionl1);
 					}
@@ -2875,7 +2875,7 @@ namespace Scratch_Pad {
 					// Session m uses slot 38 and BC.BSMAINm on send. Its controls end in 1, but
 					// the title and default file name use the bare letter m.
 					if (textBoxSessionm1.Text.Length != 0 && textboxChanged[38]) {
-						chk[38] = true;
+						promptOpen[38] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "m",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2884,7 +2884,7 @@ namespace Scratch_Pad {
 							textBoxSessionm1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionm1);
 						}
-						chk[38] = false;
+						promptOpen[38] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionm1);
 					}
@@ -2948,7 +2948,7 @@ namespace Scratch_Pad {
 					// Session n uses slot 39 and BC.BSMAINn on send. Its controls end in 1, but
 					// the title and default file name use the bare letter n.
 					if (textBoxSessionn1.Text.Length != 0 && textboxChanged[39]) {
-						chk[39] = true;
+						promptOpen[39] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "n",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -2957,7 +2957,7 @@ namespace Scratch_Pad {
 							textBoxSessionn1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionn1);
 						}
-						chk[39] = false;
+						promptOpen[39] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionn1);
 					}
@@ -3021,7 +3021,7 @@ namespace Scratch_Pad {
 					// Session o uses slot 40 and BC.BSMAINo on send. Its controls end in 1, but
 					// the title and default file name use the bare letter o.
 					if (textBoxSessiono1.Text.Length != 0 && textboxChanged[40]) {
-						chk[40] = true;
+						promptOpen[40] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "o",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3030,7 +3030,7 @@ namespace Scratch_Pad {
 							textBoxSessiono1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessiono1);
 						}
-						chk[40] = false;
+						promptOpen[40] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessiono1);
 					}
@@ -3094,7 +3094,7 @@ namespace Scratch_Pad {
 					// Session p uses slot 41 and BC.BSMAINp on send. Its controls end in 1, but
 					// the title and default file name use the bare letter p.
 					if (textBoxSessionp1.Text.Length != 0 && textboxChanged[41]) {
-						chk[41] = true;
+						promptOpen[41] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "p",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3103,7 +3103,7 @@ namespace Scratch_Pad {
 							textBoxSessionp1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionp1);
 						}
-						chk[41] = false;
+						promptOpen[41] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionp1);
 					}
@@ -3167,7 +3167,7 @@ namespace Scratch_Pad {
 					// Session q uses slot 42 and BC.BSMAINq on send. Its controls end in 1, but
 					// the title and default file name use the bare letter q.
 					if (textBoxSessionq1.Text.Length != 0 && textboxChanged[42]) {
-						chk[42] = true;
+						promptOpen[42] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "q",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3176,7 +3176,7 @@ namespace Scratch_Pad {
 							textBoxSessionq1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionq1);
 						}
-						chk[42] = false;
+						promptOpen[42] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionq1);
 					}
@@ -3240,7 +3240,7 @@ namespace Scratch_Pad {
 					// Session r uses slot 43 and BC.BSMAINr on send. Its controls end in 1, but
 					// the title and default file name use the bare letter r.
 					if (textBoxSessionr1.Text.Length != 0 && textboxChanged[43]) {
-						chk[43] = true;
+						promptOpen[43] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "r",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3249,7 +3249,7 @@ namespace Scratch_Pad {
 							textBoxSessionr1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionr1);
 						}
-						chk[43] = false;
+						promptOpen[43] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionr1);
 					}
@@ -3313,7 +3313,7 @@ namespace Scratch_Pad {
 					// Session s uses slot 44 and BC.BSMAINs on send. Its controls end in 1, but
 					// the title and default file name use the bare letter s.
 					if (textBoxSessions1.Text.Length != 0 && textboxChanged[44]) {
-						chk[44] = true;
+						promptOpen[44] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "s",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3322,7 +3322,7 @@ namespace Scratch_Pad {
 							textBoxSessions1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessions1);
 						}
-						chk[44] = false;
+						promptOpen[44] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessions1);
 					}
@@ -3386,7 +3386,7 @@ namespace Scratch_Pad {
 					// Session t uses slot 45 and BC.BSMAINt on send. Its controls end in 1, but
 					// the title and default file name use the bare letter t.
 					if (textBoxSessiont1.Text.Length != 0 && textboxChanged[45]) {
-						chk[45] = true;
+						promptOpen[45] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "t",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3395,7 +3395,7 @@ namespace Scratch_Pad {
 							textBoxSessiont1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessiont1);
 						}
-						chk[45] = false;
+						promptOpen[45] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessiont1);
 					}
@@ -3459,7 +3459,7 @@ namespace Scratch_Pad {
 					// Session u uses slot 46 and BC.BSMAINu on send. Its controls end in 1, but
 					// the title and default file name use the bare letter u.
 					if (textBoxSessionu1.Text.Length != 0 && textboxChanged[46]) {
-						chk[46] = true;
+						promptOpen[46] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "u",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3468,7 +3468,7 @@ namespace Scratch_Pad {
 							textBoxSessionu1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionu1);
 						}
-						chk[46] = false;
+						promptOpen[46] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionu1);
 					}
@@ -3532,7 +3532,7 @@ namespace Scratch_Pad {
 					// Session v uses slot 47 and BC.BSMAINv on send. Its controls end in 1, but
 					// the title and default file name use the bare letter v.
 					if (textBoxSessionv1.Text.Length != 0 && textboxChanged[47]) {
-						chk[47] = true;
+						promptOpen[47] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "v",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3541,7 +3541,7 @@ namespace Scratch_Pad {
 							textBoxSessionv1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionv1);
 						}
-						chk[47] = false;
+						promptOpen[47] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionv1);
 					}
@@ -3605,7 +3605,7 @@ namespace Scratch_Pad {
 					// Session w uses slot 48 and BC.BSMAINw on send. Its controls end in 1, but
 					// the title and default file name use the bare letter w.
 					if (textBoxSessionw1.Text.Length != 0 && textboxChanged[48]) {
-						chk[48] = true;
+						promptOpen[48] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "w",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3614,7 +3614,7 @@ namespace Scratch_Pad {
 							textBoxSessionw1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionw1);
 						}
-						chk[48] = false;
+						promptOpen[48] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionw1);
 					}
@@ -3678,7 +3678,7 @@ namespace Scratch_Pad {
 					// Session x uses slot 49 and BC.BSMAINx on send. Its controls end in 1, but
 					// the title and default file name use the bare letter x.
 					if (textBoxSessionx1.Text.Length != 0 && textboxChanged[49]) {
-						chk[49] = true;
+						promptOpen[49] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "x",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3687,7 +3687,7 @@ namespace Scratch_Pad {
 							textBoxSessionx1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionx1);
 						}
-						chk[49] = false;
+						promptOpen[49] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionx1);
 					}
@@ -3751,7 +3751,7 @@ namespace Scratch_Pad {
 					// Session y uses slot 50 and BC.BSMAINy on send. Its controls end in 1, but
 					// the title and default file name use the bare letter y.
 					if (textBoxSessiony1.Text.Length != 0 && textboxChanged[50]) {
-						chk[50] = true;
+						promptOpen[50] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "y",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3760,7 +3760,7 @@ namespace Scratch_Pad {
 							textBoxSessiony1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessiony1);
 						}
-						chk[50] = false;
+						promptOpen[50] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessiony1);
 					}
@@ -3821,11 +3821,11 @@ namespace Scratch_Pad {
 				// If okay to clear, clear now
 
 				if (function == (int)SPCode.clear) {
-					// Session z uses slot 51, the highest index read from textboxChanged and chk,
+					// Session z uses slot 51, the highest index read from textboxChanged and promptOpen,
 					// and BC.BSMAINz on send. Its controls end in 1, but the title and default
 					// file name use the bare letter z.
 					if (textBoxSessionz1.Text.Length != 0 && textboxChanged[51]) {
-						chk[51] = true;
+						promptOpen[51] = true;
 						res = MessageBox.Show(strCaption,titleStr + " - " + sessionString + "z",
 							MessageBoxButtons.YesNoCancel,MessageBoxIcon.Exclamation);
 						if (res == DialogResult.Yes) {
@@ -3834,7 +3834,7 @@ namespace Scratch_Pad {
 							textBoxSessionz1.Text = "";
 							TabControlScratchPad.TabPages.Remove(Sessionz1);
 						}
-						chk[51] = false;
+						promptOpen[51] = false;
 					} else {
 						TabControlScratchPad.TabPages.Remove(Sessionz1);
 					}

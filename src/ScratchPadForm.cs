@@ -10,7 +10,7 @@ namespace Scratch_Pad
 		private string sessionString = "Session ";
 		// One slot a session: A to Z are 0 to 25, a to z are 26 to 51.
 		private bool[] textboxChanged = new bool[52];
-		private bool[] chk = new bool[52];
+		private bool[] promptOpen = new bool[52];
 
 		[DllImport("user32.dll")]
 		private static extern int GetWindowThreadProcessId(IntPtr hWnd, nint lpdwProcessId);
@@ -47,11 +47,11 @@ namespace Scratch_Pad
 			}
 		}
 
-		// Marks a session's notes changed, except while its close question is open (chk). The slot
+		// Marks a session's notes changed, except while its close question is open (promptOpen). The slot
 		// is the tab page's TabIndex.
 		private void textBoxSessionTextChanged(object sender, EventArgs e) {
 			int n = ((Control)sender).Parent.TabIndex;
-			if (!chk[n]) {
+			if (!promptOpen[n]) {
 				textboxChanged[n] = true;
 			}
 		}
