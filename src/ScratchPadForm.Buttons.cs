@@ -9,9 +9,9 @@ namespace Scratch_Pad
 	public partial class ScratchPadForm : System.Windows.Forms.Form
 	{
 		private void buttonClose_Click(System.Object sender, System.EventArgs e) {
-				clearOrSave(1);
+				clearOrSave((int)SPCode.clear);
 
-				// Checked only after clearOrSave(1) returns, so the form closes only when that
+				// Checked only after clearOrSave(SPCode.clear) returns, so the form closes only when that
 				// call leaves no tab pages.
 				if (TabControlScratchPad.TabCount == 0) {
 					Close();
@@ -22,20 +22,20 @@ namespace Scratch_Pad
 		//	clear Clicked
 		//----------------------------------------
 		private void buttonClear_Click(System.Object sender, System.EventArgs e) {
-			clearOrSave(2);
+			clearOrSave((int)SPCode.ljustclear);
 		}
 
 		private void buttonSave_Click(System.Object sender, System.EventArgs e)
 		{
 
-			clearOrSave(3);
+			clearOrSave((int)SPCode.save);
         }
 
 
         private void buttonShowSession_Click(System.Object sender, System.EventArgs e)
         {
 
-            clearOrSave(4);
+            clearOrSave((int)SPCode.send);
         }
 
 		#region Windows Form Designer generated code
