@@ -11,8 +11,8 @@ namespace Scratch_Pad
 		private void buttonClose_Click(System.Object sender, System.EventArgs e) {
 				clearOrSave((int)SPCode.clear);
 
-				// Checked only after clearOrSave(SPCode.clear) returns, so the form closes only when that
-				// call leaves no tab pages.
+				// Checked only after clearOrSave(SPCode.clear) returns, so the form closes only when
+				// that call leaves no tab pages.
 				if (TabControlScratchPad.TabCount == 0) {
 					Close();
 				}

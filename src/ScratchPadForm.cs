@@ -47,8 +47,8 @@ namespace Scratch_Pad
 			}
 		}
 
-		// Marks a session's notes changed, except while its close question is open (promptOpen). The slot
-		// is the tab page's TabIndex.
+		// Marks a session's notes changed, except while its close question is open (promptOpen).
+		// The slot is the tab page's TabIndex.
 		private void textBoxSessionTextChanged(object sender, EventArgs e) {
 			int n = ((Control)sender).Parent.TabIndex;
 			if (!promptOpen[n]) {
